@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class skyspawn : MonoBehaviour
+{
+    public skyspawn()
+    {
+    }
+
+    public virtual void Start()
+    {
+        newSky = this.gameObject;
+    }
+
+    public virtual void Update()
+    {
+        if (!(bird.transform.position.x <= newSky.transform.position.x + 10))
+        {
+            increase();
+            x = 0;
+        }
+
+        x++;
+    }
+
+    public virtual void increase()
+    {
+        newSky1 = Instantiate(
+            prefab,
+            new Vector3((float)2, (float)0, (float)0),
+            Quaternion.identity
+        ) as GameObject;
+        newSky1.transform.position = (newSky.transform.position + new Vector3(
+            (float)30,
+            (float)0,
+            (float)0
+        ));
+        Destroy(newSky);
+        newSky = newSky1;
+    }
+}
