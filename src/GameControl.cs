@@ -5,6 +5,7 @@ using UnityEngine;
 public partial class GameControl : MonoBehaviour
 {
     public static float speed;
+    public Component target;
 
     public GameControl()
     {

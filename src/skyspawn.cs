@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class skyspawn : MonoBehaviour
 {
+    public GameObject newSky, newSky1, bird, prefab;
+    public int x;
+
     public skyspawn()
     {
     }
