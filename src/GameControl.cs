@@ -13,7 +13,7 @@ public partial class GameControl : MonoBehaviour
 
     static GameControl()
     {
-        speed = (float)50.1;
+        speed = 50.1f;
     }
 
     public virtual void Start()
@@ -22,6 +22,6 @@ public partial class GameControl : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        ((Component)target).transform.Rotate(new Vector3(0, 0, speed));
+        target.transform.Rotate(new Vector3(0, 0, speed));
     }
 }

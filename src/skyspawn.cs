@@ -31,13 +31,13 @@ public partial class skyspawn : MonoBehaviour
     {
         newSky1 = Instantiate(
             prefab,
-            new Vector3((float)2, (float)0, (float)0),
+            new Vector3(2, 0, 0),
             Quaternion.identity
         ) as GameObject;
         newSky1.transform.position = (newSky.transform.position + new Vector3(
-            (float)30,
-            (float)0,
-            (float)0
+            30,
+            0,
+            0
         ));
         Destroy(newSky);
         newSky = newSky1;
