@@ -18,7 +18,7 @@ public partial class skyspawn : MonoBehaviour
 
     public virtual void Update()
     {
-        if (!(bird.transform.position.x <= newSky.transform.position.x + 10))
+        if (bird.transform.position.x > newSky.transform.position.x + 10)
         {
             increase();
             x = 0;
